@@ -1,0 +1,18 @@
+using System;
+using vc.cppcli.attributes.f;
+using vc.cppcli.attributes.h;
+namespace vc.cppcli.attributes.h
+{
+    /// <summary>
+    /// The constructor drops the name, so the attribute only marks the assembly; AllowMultiple lets
+    /// several names be declared.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+
+        public CppInlineNamespaceAttribute(string name)
+        {
+        }
+    }
+}
