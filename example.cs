@@ -1,5 +1,5 @@
-#:project 001_Qmodel
-#:project 002_vccppcliattributes
+#:project Qmodel
+#:project vc.cppcli.attributes
 using Qmodel;
 using F = vc.cppcli.attributes.f.CppInlineNamespaceAttribute;
 using H = vc.cppcli.attributes.h.CppInlineNamespaceAttribute;
