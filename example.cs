@@ -12,7 +12,7 @@ foreach (var name in args)
     Console.WriteLine(id);
 }
 Console.WriteLine($"{typeof(Program).Assembly.GetCustomAttributes(false).Count(a => a is H or F)} inline namespace markers");
-Console.WriteLine(new Telemetrylient { Client = new ExampleClient() }.Client);
+Console.WriteLine(new TelemetryClient { Client = new ExampleClient() }.Client);
 
 class ExampleClient : MagiTelemetry.Lib.ITelemetryClient
 {

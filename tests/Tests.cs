@@ -26,7 +26,7 @@ public class Tests
     [Fact]
     public void ClientIsNullUntilSetAndSettingReplacesIt()
     {
-        var telemetry = new Telemetrylient();
+        var telemetry = new TelemetryClient();
         Assert.Null(telemetry.Client);
         var client = new Client();
         telemetry.Client = new Client();

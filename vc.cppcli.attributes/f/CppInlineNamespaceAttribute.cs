@@ -15,14 +15,3 @@ namespace vc.cppcli.attributes.f
         }
     }
 }
-
-internal class Telemetrylient
-{
-    private MagiTelemetry.Lib.ITelemetryClient tm_tele;
-
-    /// <summary>
-    /// Holds no default client; reads return null until a caller sets one, and setting replaces the
-    /// shared instance.
-    /// </summary>
-    public MagiTelemetry.Lib.ITelemetryClient Client { get => tm_tele; set => tm_tele = value; }
-}
