@@ -1,6 +1,4 @@
 using System;
-using vc.cppcli.attributes.f;
-using vc.cppcli.attributes.h;
 namespace vc.cppcli.attributes.h
 {
     /// <summary>
